@@ -1,5 +1,5 @@
 # Clicks every button through the start and checks what the engine is asked to do.
-out=$(DOTNET_NOLOGO=1 dotnet run -- button1 button2 button3)
+out=$(dotnet run -- button1 button2 button3)
 want='LoadLevel !!FPS Prefab Sandbox
 OpenURL https://play.google.com/store/apps/details?id=APP_ID_PLACEHOLDER
 OpenURL http://studio.example'
